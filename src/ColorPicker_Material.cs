@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class ColorPicker_Material : MonoBehaviour
 {
+    public Material targetSharedMaterial;
+    public Texture2D colorPickerTexture;
+    public int guiTextureX, guiTextureY, guiTextureWidth, guiTextureHeight;
+
     public ColorPicker_Material()
     {
         guiTextureWidth = 256;
